@@ -1,4 +1,3 @@
-using CSwordCompletion_structs;
 using System.Windows.Forms;
 
 namespace GalleMex
