@@ -19,11 +19,13 @@ namespace ExampleClient
 		}
 
 		/// <summary>
-		/// Hides the window instead of releasing it.
+		/// Hides the window instead of releasing it. The finalizer (disposing false) leaves it
+		/// alone: under Mono, hiding from the finalizer thread keeps the program from exiting.
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			this.Visible = false;
+			if (disposing)
+				this.Visible = false;
 		}
 
 		#region Windows Form Designer generated code
