@@ -72,10 +72,11 @@ namespace Tests
 		string[] Click(string button, string test)
 		{
 			Forms.Field<Button>(form, button).PerformClick();
-			string[] lines = Console().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+			string text = Console();
+			string[] lines = text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
 			int start = Array.FindLastIndex(lines, line => line.Contains("Starting " + test));
 			int end = Array.FindLastIndex(lines, line => line.Contains(test + " Complete"));
-			Assert.True(start >= 0 && end > start, Console());
+			Assert.True(start >= 0 && end > start, text);
 			return lines.Skip(start + 1).Take(end - start - 1).ToArray();
 		}
 
