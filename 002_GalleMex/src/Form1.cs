@@ -142,6 +142,7 @@ namespace GalleMex
 		private void menuItem1_Click(object sender, System.EventArgs e)
 		{
 			//Extract out the last term, strip it off and add the word!
+			if(!activeSuggestion) return;
 			string text = textArea.Text;
 			// This keeps every token but the last, then appends the suggestion. For "the blue sk"
 			// the result is "the blue sky". Text with no space is replaced entirely by the

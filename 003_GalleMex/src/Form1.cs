@@ -156,6 +156,7 @@ namespace GalleMex
 
 		private void menuItem1_Click(object sender, System.EventArgs e)
 		{
+			if (!this.activeSuggestion) return;
 			String text = textArea.Text;
 			
 			String[] words = text.Split(' ');
