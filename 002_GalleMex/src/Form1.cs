@@ -185,6 +185,7 @@ namespace GalleMex
 				currentContextTerms.Clear();
 
 			if(text.EndsWith(" ")){
+				updateSuggestion("");
 				//find related words to last term
 				string[] tokens = text.Split(' ');
 				// Because the text ends with a space, Split yields an empty last token, so the

@@ -206,6 +206,7 @@ namespace GalleMex
 			//text ends with a space
 			if (text.EndsWith(" "))
 			{
+				this.updateSuggestion("");
 				//update next word
 				String[] words = text.Split(' ');
 
