@@ -87,6 +87,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void UseWordKeepsTheTextWhenNothingIsSuggested()
+		{
+			Type("yacht ");
+			Type("yacht zz");
+			form.Menu.MenuItems[0].PerformClick();
+			Assert.Equal("yacht zz", textArea.Text);
+
+			Type("yacht sa");
+			Type("yacht sa ");
+			Assert.False(suggestion.Visible);
+			form.Menu.MenuItems[0].PerformClick();
+			Assert.Equal("yacht sa ", textArea.Text);
+		}
+
+		[Fact]
 		public void NewMessageClearsTextAndSuggestion()
 		{
 			Type("yacht ");
