@@ -209,7 +209,6 @@ namespace GalleMex
 				// Single-letter prefixes are ignored to avoid matching almost anything.
 				if(currentWord.Length >= 2){
 					//do a search for this work within all of the related
-					string searchWord = currentWord;
 					bool flag = false;
 					string chosenWord = "";
 					// No break here, so the last matching term in insertion order wins. That
@@ -218,7 +217,7 @@ namespace GalleMex
 					{
 						// This is a case-sensitive, culture-sensitive prefix test against the
 						// lowercase data.
-						if(term.StartsWith(searchWord)){
+						if(term.StartsWith(currentWord)){
 							flag = true;
 							chosenWord = term;
 						}

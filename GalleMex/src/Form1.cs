@@ -229,15 +229,13 @@ namespace GalleMex
 				// Prefixes shorter than two characters never get a suggestion.
 				if (currentWord.Length>=2)
 				{
-					String lookfor = currentWord;
-
 					bool found = false;
 					String nextWord = "";
 					// There is no break, so when several terms match, the last one in the list
 					// wins, which is the most recently added.
 					foreach(String wordInContext in currentContextTerms)
 					{
-						if (wordInContext.StartsWith(lookfor))
+						if (wordInContext.StartsWith(currentWord))
 						{ 
 							found=true;
 							nextWord=wordInContext;
