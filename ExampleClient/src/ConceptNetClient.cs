@@ -56,21 +56,19 @@ namespace ExampleClient
 			{
 				string current = words[x];
 
-				int sbjct = 0, prdct = 0;
+				int markerIndex = 0, closingIndex = 0;
 
 				if(current.StartsWith(predicate))
 				{
-					sbjct = x;
+					markerIndex = x;
 
 					// The search for the closing "(" word starts at the marker itself. Because the
 					// marker starts with "=", the first hit is a later word.
 					for(int i = x; i < words.Length; i++)
 					{
-						string temp = words[i];
-
-						if(temp.StartsWith("("))
+						if(words[i].StartsWith("("))
 						{
-							prdct = i;
+							closingIndex = i;
 
 							break;
 						}
@@ -79,11 +77,11 @@ namespace ExampleClient
 
 				// For "cookie ==IsA==> sweet food (3)" the marker is at 1 and "(3)" at 4. Words 2
 				// and 3 give " sweet food".
-				if(sbjct != 0 && prdct != 0)
+				if(markerIndex != 0 && closingIndex != 0)
 				{
 					string output = "";
 
-					for(int y = sbjct+1; y < prdct; y++)
+					for(int y = markerIndex+1; y < closingIndex; y++)
 					{
 						output += " " + words[y];
 					}
@@ -104,13 +102,13 @@ namespace ExampleClient
 		{
 			ArrayList analogous = new ArrayList();
 
-			Object [] temp;
+			Object [] answer;
 
 			// The constant 1 is sent unchanged as the service's second argument p.
-			temp = conceptNetProxy.get_analogous_concepts(search, 1);
+			answer = conceptNetProxy.get_analogous_concepts(search, 1);
 
 			// Every returned element must be a string, or foreach throws InvalidCastException.
-			foreach(string r_conc in temp)
+			foreach(string r_conc in answer)
 			{
 				analogous.Add(r_conc);
 			}
@@ -122,13 +120,13 @@ namespace ExampleClient
 		{
 			ArrayList context = new ArrayList();
 
-			Object [] temp;
+			Object [] answer;
 
 			// get_context takes an array, so the single term is wrapped in a one-element array.
-			temp =  conceptNetProxy.get_context(new object[1] {search});
+			answer =  conceptNetProxy.get_context(new object[1] {search});
 
 			// Each result is itself an array. Only its first element is kept, cast to string.
-			foreach(object [] rval in temp)
+			foreach(object [] rval in answer)
 			{
 				string r_conc = (string) rval[0];
 
@@ -145,20 +143,20 @@ namespace ExampleClient
 
 			// The XML-RPC parameter is typed object[], so the ArrayList is copied element by
 			// element in its original order.
-			Object [] srch = new object[search.Count];
+			Object [] searchArray = new object[search.Count];
 			
 			for (int i = 0; i < search.Count; i++)
 			{
-				srch[i] = search[i];
+				searchArray[i] = search[i];
 			}
 
-			Object [] temp;
+			Object [] answer;
 
-			temp = conceptNetProxy.project_affective(srch);
+			answer = conceptNetProxy.project_affective(searchArray);
 
 			// An empty result array gives an empty list. A row whose first element is not a string
 			// throws.
-			foreach(object [] rval in temp)
+			foreach(object [] rval in answer)
 			{
 				string r_conc = (string) rval[0];
 
@@ -172,18 +170,18 @@ namespace ExampleClient
 		{
 			ArrayList projections = new ArrayList();
 
-			Object [] srch = new object[search.Count];
+			Object [] searchArray = new object[search.Count];
 			
 			for (int i = 0; i < search.Count; i++)
 			{
-				srch[i] = search[i];
+				searchArray[i] = search[i];
 			}
 
-			Object [] temp;
+			Object [] answer;
 
-			temp = conceptNetProxy.project_consequences(srch);
+			answer = conceptNetProxy.project_consequences(searchArray);
 
-			foreach(object [] rval in temp)
+			foreach(object [] rval in answer)
 			{
 				string r_conc = (string) rval[0];
 
@@ -196,18 +194,18 @@ namespace ExampleClient
 		{
 			ArrayList projections = new ArrayList();
 
-			Object [] srch = new object[search.Count];
+			Object [] searchArray = new object[search.Count];
 			
 			for (int i = 0; i < search.Count; i++)
 			{
-				srch[i] = search[i];
+				searchArray[i] = search[i];
 			}
 
-			Object [] temp;
+			Object [] answer;
 
-			temp = conceptNetProxy.project_details(srch);
+			answer = conceptNetProxy.project_details(searchArray);
 
-			foreach(object [] rval in temp)
+			foreach(object [] rval in answer)
 			{
 				string r_conc = (string) rval[0];
 				projections.Add(r_conc);
@@ -218,17 +216,17 @@ namespace ExampleClient
 		public ArrayList cn_projectSpatial(ArrayList search)
 		{
 			ArrayList projections = new ArrayList();
-			Object [] srch = new object[search.Count];
+			Object [] searchArray = new object[search.Count];
 			
 			for (int i = 0; i < search.Count; i++)
 			{
-				srch[i] = search[i];
+				searchArray[i] = search[i];
 			}
-			Object [] temp;
+			Object [] answer;
 
-			temp = conceptNetProxy.project_spatial(srch);
+			answer = conceptNetProxy.project_spatial(searchArray);
 
-			foreach(object [] rval in temp)
+			foreach(object [] rval in answer)
 			{
 				string r_conc = (string) rval[0];
 				projections.Add(r_conc);
